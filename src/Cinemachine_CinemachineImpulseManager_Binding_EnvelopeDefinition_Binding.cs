@@ -87,6 +87,31 @@ namespace ILRuntime.Runtime.Generated
             }
         }
 
+        static object get_m_SustainTime_0(ref object o)
+        {
+            return ((global::Cinemachine.CinemachineImpulseManager.EnvelopeDefinition)o).m_SustainTime;
+        }
+
+        static StackObject* CopyToStack_m_SustainTime_0(ref object o, ILIntepreter __intp, StackObject* __ret, IList<object> __mStack)
+        {
+            var result_of_this_method = ((global::Cinemachine.CinemachineImpulseManager.EnvelopeDefinition)o).m_SustainTime;
+            __ret->ObjectType = ObjectTypes.Float;
+            *(float*)&__ret->Value = result_of_this_method;
+            return __ret + 1;
+        }
+
+        /// <summary>
+        /// Like the setter, changes an unboxed copy and writes it back through ref o.
+        /// </summary>
+        static StackObject* AssignFromStack_m_SustainTime_0(ref object o, ILIntepreter __intp, StackObject* ptr_of_this_method, IList<object> __mStack)
+        {
+            System.Single @m_SustainTime = *(float*)&ptr_of_this_method->Value;
+            var instance_of_this_method = (global::Cinemachine.CinemachineImpulseManager.EnvelopeDefinition)o;
+            instance_of_this_method.m_SustainTime = @m_SustainTime;
+            o = instance_of_this_method;
+            return ptr_of_this_method;
+        }
+
         /// <summary>
         /// Unboxing gives a copy, so the edited struct is assigned back through ref o; without that
         /// the new sustain time would never reach the caller.

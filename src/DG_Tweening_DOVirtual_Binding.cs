@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
 using ILRuntime.CLR.Method;
@@ -28,6 +29,34 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Float_0);
 
 
+        }
+
+
+        static StackObject* Float_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 4);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::DG.Tweening.TweenCallback<System.Single> @onVirtualUpdate = (global::DG.Tweening.TweenCallback<System.Single>)typeof(global::DG.Tweening.TweenCallback<System.Single>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Single @duration = *(float*)&ptr_of_this_method->Value;
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            System.Single @to = *(float*)&ptr_of_this_method->Value;
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            System.Single @from = *(float*)&ptr_of_this_method->Value;
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = global::DG.Tweening.DOVirtual.Float(@from, @to, @duration, @onVirtualUpdate);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ILRuntime.Runtime.Generated
     /// Routes interpreted calls to Interlocked.CompareExchange&lt;T&gt; for three closed delegate
     /// types to native wrappers, so each type needs its own stub and its own registration.
     /// </summary>
-    class System_Threading_Interlocked_Binding
+    unsafe class System_Threading_Interlocked_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

@@ -11,7 +11,7 @@ namespace ILRuntime.Runtime.Generated
     /// Redirects Monitor.Enter(object, ref bool) and Monitor.Exit(object) so interpreted lock
     /// statements take native monitor locks.
     /// </summary>
-    class System_Threading_Monitor_Binding
+    unsafe class System_Threading_Monitor_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

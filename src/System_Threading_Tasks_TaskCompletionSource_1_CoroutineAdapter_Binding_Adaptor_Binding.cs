@@ -13,7 +13,7 @@ namespace ILRuntime.Runtime.Generated
     /// Exposes TaskCompletionSource&lt;CoroutineAdapter.Adaptor&gt; to interpreted code:
     /// constructor, Task getter and SetResult.
     /// </summary>
-    class System_Threading_Tasks_TaskCompletionSource_1_CoroutineAdapter_Binding_Adaptor_Binding
+    unsafe class System_Threading_Tasks_TaskCompletionSource_1_CoroutineAdapter_Binding_Adaptor_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

@@ -12,7 +12,7 @@ namespace ILRuntime.Runtime.Generated
     /// Gives interpreted code a native awaiter for Task&lt;bool&gt;, which is what await on such a
     /// task compiles to.
     /// </summary>
-    class System_Threading_Tasks_Task_1_Boolean_Binding
+    unsafe class System_Threading_Tasks_Task_1_Boolean_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
