@@ -25,6 +25,11 @@ namespace Bindings.Tests
             return App.Redirections[method](Intp, esp, Intp.ManagedStack, null, false);
         }
 
+        protected StackObject* Push(StackObject* esp, object obj)
+        {
+            return ILIntepreter.PushObject(esp, Intp.ManagedStack, obj);
+        }
+
         protected object Read(StackObject* slot)
         {
             return StackObject.ToObject(slot, App, Intp.ManagedStack);
