@@ -56,11 +56,6 @@ namespace ILRuntime.CLR.TypeSystem
     /// </summary>
     public class ILType : IType
     {
-        public ILType(int staticFieldCount)
-        {
-            StaticInstance = new ILTypeInstance(staticFieldCount);
-        }
-
         public ILTypeInstance StaticInstance { get; }
     }
 }
