@@ -51,14 +51,14 @@ namespace ILRuntime.Runtime.Generated
             // Arguments are read last to first, and each slot is freed once its value has been
             // taken.
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            UnityEngine.Vector3 v = (UnityEngine.Vector3)typeof(UnityEngine.Vector3).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            UnityEngine.Vector3 @velocity = (UnityEngine.Vector3)typeof(UnityEngine.Vector3).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
             ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
             global::Cinemachine.CinemachineImpulseSource instance_of_this_method = (global::Cinemachine.CinemachineImpulseSource)typeof(global::Cinemachine.CinemachineImpulseSource).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
             // A null instance makes this call throw a NullReferenceException.
-            instance_of_this_method.GenerateImpulse(v);
+            instance_of_this_method.GenerateImpulse(@velocity);
 
             return __ret;
         }
