@@ -56,11 +56,10 @@ namespace ILRuntime.Runtime.Generated
                 case ILRuntime.Runtime.Stack.ObjectTypes.StackObjectReference:
                     {
                         var ___dst = ILRuntime.Runtime.Intepreter.ILIntepreter.ResolveReference(ptr_of_this_method);
-                        object ___obj = @lockTaken;
                         // A stack destination is forced to Integer type and stores the flag as 0
                         // or 1, matching how booleans are read back.
                         ___dst->ObjectType = ILRuntime.Runtime.Stack.ObjectTypes.Integer;
-                        ___dst->Value = (int)((bool)___obj ? 1 : 0);
+                        ___dst->Value = @lockTaken ? 1 : 0;
                     }
                     break;
                 case ILRuntime.Runtime.Stack.ObjectTypes.FieldReference:
