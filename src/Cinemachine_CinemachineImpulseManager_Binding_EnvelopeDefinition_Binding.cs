@@ -11,7 +11,7 @@ using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
 {
-    unsafe partial class Cinemachine_CinemachineImpulseManager_Binding_EnvelopeDefinition_Binding
+    unsafe class Cinemachine_CinemachineImpulseManager_Binding_EnvelopeDefinition_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

@@ -10,7 +10,7 @@ using ILRuntime.CLR.Utils;
 
 namespace ILRuntime.Runtime.Generated
 {
-    unsafe partial class DG_Tweening_DOVirtual_Binding
+    unsafe class DG_Tweening_DOVirtual_Binding
     {
         /// <summary>
         /// Binds DOVirtual.Float(from, to, duration, callback) for script-driven virtual float
